@@ -9,6 +9,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class AdresaSidlaSpolocnosti: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _UlicaAS;
+        private string _PSCAS;
+        private string _StatAS;
+        private string _OkresAS;
+        private string _StatASItemName;
+        private string _OkresASNonCodeList;
+        private string _OkresASItemName;
+        private string _ObecAS;
+        private string _KrajAS;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaCisloAS> _SekciaCisloAS;
+        private string _KrajASNonCodeList;
+        private string _KrajASItemName;
+        private string _ObecASNonCodeList;
+        private string _ObecASItemName;
+        
         public string UlicaAS {
             get {
                 return this._UlicaAS;

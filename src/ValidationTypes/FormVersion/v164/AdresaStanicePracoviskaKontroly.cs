@@ -9,6 +9,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class AdresaStanicePracoviskaKontroly: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _UlicaPK;
+        private string _PSCPK;
+        private string _StatPK;
+        private string _OkresPK;
+        private string _OkresPKNonCodeList;
+        private string _OkresPKItemName;
+        private string _StatPKItemName;
+        private string _ObecPK;
+        private string _KrajPK;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaCisloPK> _SekciaCisloPK;
+        private string _KrajPKNonCodeList;
+        private string _KrajPKItemName;
+        private string _ObecPKNonCodeList;
+        private string _ObecPKItemName;
+        
         public string UlicaPK {
             get {
                 return this._UlicaPK;

@@ -9,6 +9,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class AdresaTrvBydl: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _Ulica;
+        private string _PSC;
+        private string _Stat;
+        private string _Okres;
+        private string _StatItemName;
+        private string _OkresNonCodeList;
+        private string _OkresItemName;
+        private string _Obec;
+        private string _Kraj;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaCisloFO> _SekciaCisloFO;
+        private string _KrajNonCodeList;
+        private string _KrajItemName;
+        private string _ObecNonCodeList;
+        private string _ObecItemName;
+        
         public string Ulica {
             get {
                 return this._Ulica;

@@ -8,6 +8,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class ICODIC: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _ICO;
+        private string _PravnaForma;
+        private string _PravnaFormaItemName;
+        private string _DIC;
+        
         public string ICO {
             get {
                 return this._ICO;

@@ -9,6 +9,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class InformacieOOpravnenejOsobe: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _NazovSpolocnosti;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.ICODIC> _ICODIC;
+        
         public string NazovSpolocnosti {
             get {
                 return this._NazovSpolocnosti;

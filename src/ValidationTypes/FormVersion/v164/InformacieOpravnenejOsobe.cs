@@ -9,6 +9,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class InformacieOpravnenejOsobe: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SkeciaMenoSO> _SkeciaMenoSO;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaTitulPMSO> _SekciaTitulPMSO;
+        private string _TypStatutara;
+        private string _TypStatutaraItemName;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaPriezviskoSO> _SekciaPriezviskoSO;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaTitulZMSO> _SekciaTitulZMSO;
+        
         public List<global::renbeZo.ValidationTypes.FormVersion.v164.SkeciaMenoSO> SkeciaMenoSO {
             get {
                 return this._SkeciaMenoSO;

@@ -9,6 +9,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class PREDLZENIE_PLATNOSTI_OSVEDCENIA_TECHNIKA_EK: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.PrvaSekcia> _PrvaSekcia;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaCisloExistujucehoOsvedcenia> _SekciaCisloExistujucehoOsvedcenia;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.AdresaStanicePracoviskaKontroly> _AdresaStanicePracoviskaKontroly;
+        
         /// <summary>
         /// 1. Sekcia
         /// </summary>

@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class PomSecZapisnica: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _CisloZapisnice;
+        
         public string CisloZapisnice {
             get {
                 return this._CisloZapisnice;

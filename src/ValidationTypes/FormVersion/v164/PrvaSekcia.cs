@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class PrvaSekcia: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _ZiadostOPredlzeniePlatnostiOsvedceniaTechnikaEmisnejKontroly;
+        
         public string ZiadostOPredlzeniePlatnostiOsvedceniaTechnikaEmisnejKontroly {
             get {
                 return this._ZiadostOPredlzeniePlatnostiOsvedceniaTechnikaEmisnejKontroly;

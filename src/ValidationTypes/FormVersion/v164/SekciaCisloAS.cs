@@ -8,6 +8,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SekciaCisloAS: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _SupCisloAS;
+        private string _lbl_lomkaAS;
+        private string _OrientCisloAS;
+        private string _lbl_CisloAS;
+        
         public string SupCisloAS {
             get {
                 return this._SupCisloAS;

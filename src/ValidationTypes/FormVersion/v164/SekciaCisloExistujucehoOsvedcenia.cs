@@ -9,6 +9,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SekciaCisloExistujucehoOsvedcenia: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _CisloExistujucehoOsvedcenia;
+        private string _DatumVydaniaZapisnice;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.PomSecZapisnica> _PomSecZapisnica;
+        
         public string CisloExistujucehoOsvedcenia {
             get {
                 return this._CisloExistujucehoOsvedcenia;

@@ -8,6 +8,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SekciaCisloFO: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
+        
         public string SupCisloFO {
             get {
                 return this._SupCisloFO;

@@ -8,6 +8,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SekciaCisloPK: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _SupCisloPK;
+        private string _lbl_lomkaPK;
+        private string _OrientCisloPK;
+        private string _lbl_CisloPK;
+        
         public string SupCisloPK {
             get {
                 return this._SupCisloPK;

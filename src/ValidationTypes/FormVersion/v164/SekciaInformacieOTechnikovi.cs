@@ -12,6 +12,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     /// Informácie o technikovi
     /// </summary>
     public partial class SekciaInformacieOTechnikovi: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SpecifickeInformacieKTechnikovi> _SpecifickeInformacieKTechnikovi;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.AdresaTrvBydl> _AdresaTrvBydl;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.SekciaMenoPriezvisko> _SekciaMenoPriezvisko;
+        
         public List<global::renbeZo.ValidationTypes.FormVersion.v164.SpecifickeInformacieKTechnikovi> SpecifickeInformacieKTechnikovi {
             get {
                 return this._SpecifickeInformacieKTechnikovi;

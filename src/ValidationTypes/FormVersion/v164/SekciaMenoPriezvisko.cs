@@ -9,6 +9,16 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SekciaMenoPriezvisko: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _DN;
+        private string _RodneCislo;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM;
+        private string _MN;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO;
+        private List<global::renbeZo.ValidationTypes.FormVersion.v164.Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM;
+        private string _MNNonCodeList;
+        private string _MNItemName;
+        
         public string DN {
             get {
                 return this._DN;

@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SekciaPriezviskoSO: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _PriezviskoSO;
+        
         public string PriezviskoSO {
             get {
                 return this._PriezviskoSO;

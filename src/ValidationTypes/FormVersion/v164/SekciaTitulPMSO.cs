@@ -11,6 +11,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     /// Titul pred menom
     /// </summary>
     public partial class SekciaTitulPMSO: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _TitulPMSO;
+        private string _TitulPMSOItemName;
+        
         public string TitulPMSO {
             get {
                 return this._TitulPMSO;

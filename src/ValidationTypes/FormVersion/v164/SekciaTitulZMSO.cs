@@ -11,6 +11,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     /// Titul za menom
     /// </summary>
     public partial class SekciaTitulZMSO: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _TitulZSO;
+        private string _TitulZSOItemName;
+        
         public string TitulZSO {
             get {
                 return this._TitulZSO;

@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _Meno;
+        
         public string Meno {
             get {
                 return this._Meno;

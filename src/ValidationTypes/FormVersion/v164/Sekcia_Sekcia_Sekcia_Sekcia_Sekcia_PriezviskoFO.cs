@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _Priezvisko;
+        
         public string Priezvisko {
             get {
                 return this._Priezvisko;

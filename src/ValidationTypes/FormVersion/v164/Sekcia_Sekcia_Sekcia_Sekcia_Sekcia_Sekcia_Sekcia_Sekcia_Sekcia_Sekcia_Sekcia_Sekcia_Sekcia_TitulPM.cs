@@ -11,6 +11,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     /// Titul pred menom
     /// </summary>
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _TitulPM;
+        private string _TitulPMItemName;
+        
         public string TitulPM {
             get {
                 return this._TitulPM;

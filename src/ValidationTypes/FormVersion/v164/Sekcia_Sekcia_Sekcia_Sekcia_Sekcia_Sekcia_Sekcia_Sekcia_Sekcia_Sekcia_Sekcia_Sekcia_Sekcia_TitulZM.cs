@@ -8,6 +8,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _TitulZM;
+        private string _TitulZMItemName;
+        
         public string TitulZM {
             get {
                 return this._TitulZM;

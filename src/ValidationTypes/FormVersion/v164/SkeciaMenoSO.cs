@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SkeciaMenoSO: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _MenoSO;
+        
         public string MenoSO {
             get {
                 return this._MenoSO;

@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SpecifickeInformacieKOpravnenejOsobe: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _StanicaEmisnejKontroly;
+        private string _IdentifikacneCislo;
+        private string _StanicaTechnickejKontrolyItemName;
+        
         public string StanicaEmisnejKontroly {
             get {
                 return this._StanicaEmisnejKontroly;

@@ -8,6 +8,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v164 {
     
     
     public partial class SpecifickeInformacieKTechnikovi: renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+        private string _StupenVzdelania;
+        private string _StupenVzdelaniaItemName;
+        
         public string StupenVzdelania {
             get {
                 return this._StupenVzdelania;
